@@ -17,6 +17,7 @@ namespace TekaTekiMalaysia.Droid.Tests
 
         [Theory]
         [InlineData(0, "bertahan tanpanya", "NAFAS")]
+        [InlineData(13, "dimaniskan kemudian dimasamkan", "TEH AIS LIMAU")]
         [InlineData(50, "biji guli", "100 PERATUS")]
         [InlineData(249, "melahirkan seorang bayi", "BAYI ITU PEREMPUAN")]
         public void RiddleAtIndexIsTheOneOfItsLevelAndNumber(int index, string riddle, string answer)

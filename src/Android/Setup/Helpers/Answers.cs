@@ -338,7 +338,7 @@ namespace TekaTekiMalaysia.Droid.Helpers
 			});
 
 			CorrectAnswers.Add("level1_14", new List<string> {
-				"THE AIS LIMAU"
+				"TEH AIS LIMAU"
 			});
 
 			CorrectAnswers.Add("level1_15", new List<string> {
