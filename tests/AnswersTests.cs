@@ -19,6 +19,7 @@ namespace TekaTekiMalaysia.Droid.Tests
         [InlineData(0, "bertahan tanpanya", "NAFAS")]
         [InlineData(13, "dimaniskan kemudian dimasamkan", "TEH AIS LIMAU")]
         [InlineData(50, "biji guli", "100 PERATUS")]
+        [InlineData(184, "J, F, M, A, M, J, J, O, S, O, ?", "N")]
         [InlineData(249, "melahirkan seorang bayi", "BAYI ITU PEREMPUAN")]
         public void RiddleAtIndexIsTheOneOfItsLevelAndNumber(int index, string riddle, string answer)
         {

@@ -210,7 +210,7 @@ namespace TekaTekiMalaysia.Droid.Helpers
 			Questions.Add("Lebih mudah dicakap, lebih mudah ia pecah, Apakah ia? ");
 			Questions.Add("Bagaimana seorang doktor memfaktakan yang carrot baik untuk mata? Sebab dia belum pernah terjumpa…");
 			Questions.Add("Apakah ia, kalau ditelan masih bewarna hijau, kalau diluah sudah berwarna merah? ");
-			Questions.Add("J, F, M, A, M, J, J, O, ?");
+			Questions.Add("J, F, M, A, M, J, J, O, S, O, ?");
 			Questions.Add("Apakah bendanya, lubang tersangkut pada lubang, dipakai wanita setiap masa? ");
 			Questions.Add("Apakah bendanya, hitam ketika dibeli, merah ketika diguna dan kelabu bila anda membuangnya? ");
 			Questions.Add("Aku berlari di atas padang dan tanah setiap hari. Di depan pintu di luar rumah, aku duduk tak keseorangan. Lidahku terkeluar, ke atas dan ke depan, bermisai dua yang panjang, menunggu badanku untuk diisi kembali pada waktu pagi. Siapakah aku? ");
