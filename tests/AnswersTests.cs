@@ -8,7 +8,7 @@ namespace TekaTekiMalaysia.Droid.Tests
     {
         private static readonly Answers Content = new Answers();
         private static readonly IQuestions Questions = Content;
-        private static readonly IAnswers Riddles = Content;
+        private static readonly IAnswers AnswerSet = Content;
 
         private static string Key(int index)
         {
@@ -25,7 +25,7 @@ namespace TekaTekiMalaysia.Droid.Tests
         {
             Assert.Equal(250, Questions.AllQuestions.Count);
             Assert.Contains(riddle, Questions.AllQuestions[index]);
-            Assert.Contains(answer, Riddles.AllAnswers[Key(index)]);
+            Assert.Contains(answer, AnswerSet.AllAnswers[Key(index)]);
         }
 
         [Fact]
@@ -33,9 +33,9 @@ namespace TekaTekiMalaysia.Droid.Tests
         {
             for (int index = 0; index < 250; index++)
             {
-                Assert.NotEmpty(Riddles.AllAnswers[Key(index)]);
-                foreach (string answer in Riddles.AllAnswers[Key(index)])
-                    Assert.True(answer.Replace(" ", "").Length <= Riddles.TextViewCount, answer);
+                Assert.NotEmpty(AnswerSet.AllAnswers[Key(index)]);
+                foreach (string answer in AnswerSet.AllAnswers[Key(index)])
+                    Assert.True(answer.Replace(" ", "").Length <= AnswerSet.TextViewCount, answer);
             }
         }
 
@@ -43,9 +43,9 @@ namespace TekaTekiMalaysia.Droid.Tests
         public void EveryRiddleHasAnExplanationEntry()
         {
             for (int index = 0; index < 250; index++)
-                Assert.True(Riddles.AllInfo.ContainsKey(Key(index)), Key(index));
-            Assert.StartsWith("Jika ia panjat sehari 5 meter", Riddles.AllInfo["level1_31"]);
-            Assert.Equal("", Riddles.AllInfo["level1_1"]);
+                Assert.True(AnswerSet.AllInfo.ContainsKey(Key(index)), Key(index));
+            Assert.StartsWith("Jika ia panjat sehari 5 meter", AnswerSet.AllInfo["level1_31"]);
+            Assert.Equal("", AnswerSet.AllInfo["level1_1"]);
         }
     }
 }
